@@ -88,10 +88,10 @@ namespace JoinFiles {
 
     /// <summary>
     /// These fields are set once by the static initializer. If the ProgID is not registered,
-    /// GetTypeFromProgID returns null, and creating the instance fails on first use of the class.
+    /// creating the instance fails on first use of the class.
     /// </summary>
-    private static Type _type = Type.GetTypeFromProgID("WScript.Shell");
-    private static object _shell = Activator.CreateInstance(_type);
+    private static object _shell = Microsoft.VisualBasic.Interaction.CreateObject("WScript.Shell");
+    private static Type _type = _shell.GetType();
 
     /// <summary>
     /// Bundles the separate values into a ShortCutItem and hands it to the other overload, so both
