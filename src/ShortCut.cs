@@ -153,7 +153,7 @@ namespace JoinFiles {
       // The window style is always written, passed as the enum's integer value.
       link.WindowStyle = (int)shortCutItem.WindowStyle;
       if (string.IsNullOrEmpty(shortCutItem.WorkingDirectory)) {
-        link.WorkingDirectory = Path.GetFullPath(fileName);
+        link.WorkingDirectory = Path.GetDirectoryName(Path.GetFullPath(fileName));
       }
       else {
         link.WorkingDirectory = shortCutItem.WorkingDirectory;

@@ -17,6 +17,8 @@ namespace JoinFiles.Tests {
         Assert.Equal("/opt/app/JoinFiles.exe", item.TargetPath);
         Assert.Equal(ShortCutWindowStyle.Normal, item.WindowStyle);
         Assert.Equal("/opt/app", item.WorkingDirectory);
+        ShortCut.Create(fileName, null, null, Shortcut.None, null, null, "/opt/app/JoinFiles.exe", ShortCutWindowStyle.Normal, null);
+        Assert.Equal(Path.GetDirectoryName(fileName), ShortCut.Read(fileName).WorkingDirectory);
       }
       finally {
         File.Delete(fileName);
