@@ -31,7 +31,7 @@ namespace JoinFiles
       this.picIcon = new System.Windows.Forms.PictureBox();
       this.glbLogoLeft = new BInfo.BGradientPanel();
       this.grbFolder = new System.Windows.Forms.GroupBox();
-      this.btnSeachFixedPath = new System.Windows.Forms.Button();
+      this.btnSearchFixedPath = new System.Windows.Forms.Button();
       this.txtFixedPath = new System.Windows.Forms.TextBox();
       this.radFixedPath = new System.Windows.Forms.RadioButton();
       this.radLastUsedPath = new System.Windows.Forms.RadioButton();
@@ -39,7 +39,7 @@ namespace JoinFiles
       this.grbMask = new System.Windows.Forms.GroupBox();
       this.txtFixedMask = new System.Windows.Forms.TextBox();
       this.radFixedMask = new System.Windows.Forms.RadioButton();
-      this.ragAlwaysNewMask = new System.Windows.Forms.RadioButton();
+      this.radAlwaysNewMask = new System.Windows.Forms.RadioButton();
       this.radNoMask = new System.Windows.Forms.RadioButton();
       this.btnOK = new Toolbox.BButton();
       this.btnCancel = new Toolbox.BButton();
@@ -231,7 +231,7 @@ namespace JoinFiles
       // grbFolder
       // 
       this.grbFolder.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-      this.grbFolder.Controls.Add(this.btnSeachFixedPath);
+      this.grbFolder.Controls.Add(this.btnSearchFixedPath);
       this.grbFolder.Controls.Add(this.txtFixedPath);
       this.grbFolder.Controls.Add(this.radFixedPath);
       this.grbFolder.Controls.Add(this.radLastUsedPath);
@@ -244,18 +244,18 @@ namespace JoinFiles
       this.grbFolder.TabStop = false;
       this.grbFolder.Text = "Verzeichnis";
       // 
-      // btnSeachFixedPath
+      // btnSearchFixedPath
       // 
-      this.btnSeachFixedPath.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this.hlpOptions.SetHelpString(this.btnSeachFixedPath, "Wählen Sie diesen Schalter um nach einem Verzeichnis zu suchen mit dem JoinFiles die Auswahl für die zu erzeugende Datei öffnet.");
-      this.btnSeachFixedPath.Location = new System.Drawing.Point(306, 89);
-      this.btnSeachFixedPath.Name = "btnSeachFixedPath";
-      this.hlpOptions.SetShowHelp(this.btnSeachFixedPath, true);
-      this.btnSeachFixedPath.Size = new System.Drawing.Size(26, 23);
-      this.btnSeachFixedPath.TabIndex = 4;
-      this.btnSeachFixedPath.Text = "...";
-      this.btnSeachFixedPath.UseVisualStyleBackColor = true;
-      this.btnSeachFixedPath.Click += new System.EventHandler(this.btnSeachFixedPath_Click);
+      this.btnSearchFixedPath.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.hlpOptions.SetHelpString(this.btnSearchFixedPath, "Wählen Sie diesen Schalter um nach einem Verzeichnis zu suchen mit dem JoinFiles die Auswahl für die zu erzeugende Datei öffnet.");
+      this.btnSearchFixedPath.Location = new System.Drawing.Point(306, 89);
+      this.btnSearchFixedPath.Name = "btnSearchFixedPath";
+      this.hlpOptions.SetShowHelp(this.btnSearchFixedPath, true);
+      this.btnSearchFixedPath.Size = new System.Drawing.Size(26, 23);
+      this.btnSearchFixedPath.TabIndex = 4;
+      this.btnSearchFixedPath.Text = "...";
+      this.btnSearchFixedPath.UseVisualStyleBackColor = true;
+      this.btnSearchFixedPath.Click += new System.EventHandler(this.btnSearchFixedPath_Click);
       // 
       // txtFixedPath
       // 
@@ -314,7 +314,7 @@ namespace JoinFiles
       this.grbMask.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
       this.grbMask.Controls.Add(this.txtFixedMask);
       this.grbMask.Controls.Add(this.radFixedMask);
-      this.grbMask.Controls.Add(this.ragAlwaysNewMask);
+      this.grbMask.Controls.Add(this.radAlwaysNewMask);
       this.grbMask.Controls.Add(this.radNoMask);
       this.grbMask.Location = new System.Drawing.Point(12, 232);
       this.grbMask.Name = "grbMask";
@@ -350,19 +350,19 @@ namespace JoinFiles
       this.radFixedMask.UseVisualStyleBackColor = true;
       this.radFixedMask.CheckedChanged += new System.EventHandler(this.radFixedMask_CheckedChanged);
       // 
-      // ragAlwaysNewMask
+      // radAlwaysNewMask
       // 
-      this.ragAlwaysNewMask.AutoSize = true;
-      this.hlpOptions.SetHelpString(this.ragAlwaysNewMask, resources.GetString("ragAlwaysNewMask.HelpString"));
-      this.ragAlwaysNewMask.Location = new System.Drawing.Point(9, 45);
-      this.ragAlwaysNewMask.Name = "ragAlwaysNewMask";
-      this.hlpOptions.SetShowHelp(this.ragAlwaysNewMask, true);
-      this.ragAlwaysNewMask.Size = new System.Drawing.Size(311, 17);
-      this.ragAlwaysNewMask.TabIndex = 1;
-      this.ragAlwaysNewMask.TabStop = true;
-      this.ragAlwaysNewMask.Text = "Vor jedem kopieren von Verzeichnissen eine &Maske erstellen";
-      this.ragAlwaysNewMask.UseVisualStyleBackColor = true;
-      this.ragAlwaysNewMask.CheckedChanged += new System.EventHandler(this.Items_Changed);
+      this.radAlwaysNewMask.AutoSize = true;
+      this.hlpOptions.SetHelpString(this.radAlwaysNewMask, resources.GetString("radAlwaysNewMask.HelpString"));
+      this.radAlwaysNewMask.Location = new System.Drawing.Point(9, 45);
+      this.radAlwaysNewMask.Name = "radAlwaysNewMask";
+      this.hlpOptions.SetShowHelp(this.radAlwaysNewMask, true);
+      this.radAlwaysNewMask.Size = new System.Drawing.Size(311, 17);
+      this.radAlwaysNewMask.TabIndex = 1;
+      this.radAlwaysNewMask.TabStop = true;
+      this.radAlwaysNewMask.Text = "Vor jedem kopieren von Verzeichnissen eine &Maske erstellen";
+      this.radAlwaysNewMask.UseVisualStyleBackColor = true;
+      this.radAlwaysNewMask.CheckedChanged += new System.EventHandler(this.Items_Changed);
       // 
       // radNoMask
       // 
@@ -494,12 +494,12 @@ namespace JoinFiles
     private System.Windows.Forms.RadioButton radFixedPath;
     private System.Windows.Forms.RadioButton radLastUsedPath;
     private System.Windows.Forms.RadioButton radCurrentPath;
-    private System.Windows.Forms.Button btnSeachFixedPath;
+    private System.Windows.Forms.Button btnSearchFixedPath;
     private System.Windows.Forms.TextBox txtFixedPath;
     private System.Windows.Forms.GroupBox grbMask;
     private System.Windows.Forms.TextBox txtFixedMask;
     private System.Windows.Forms.RadioButton radFixedMask;
-    private System.Windows.Forms.RadioButton ragAlwaysNewMask;
+    private System.Windows.Forms.RadioButton radAlwaysNewMask;
     private System.Windows.Forms.RadioButton radNoMask;
     private Toolbox.BButton btnHelp;
     private Toolbox.BButton btnOK;

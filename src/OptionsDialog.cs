@@ -100,7 +100,7 @@ namespace JoinFiles
       this.radFixedPath.Checked             = Settings.Default.IsFixedPath;
       this.txtFixedPath.Text                = Settings.Default.FixedPath;
       this.radNoMask.Checked                = Settings.Default.IsNoMask;
-      this.ragAlwaysNewMask.Checked         = Settings.Default.IsAlwaysNewMask;
+      this.radAlwaysNewMask.Checked         = Settings.Default.IsAlwaysNewMask;
       this.radFixedMask.Checked             = Settings.Default.IsFixedMask;
       this.txtFixedMask.Text                = Settings.Default.FixedMask;
       // The chained assignment stores _isShortCutExists before Checked is set. When CheckedChanged
@@ -126,7 +126,7 @@ namespace JoinFiles
     {
       // Runs when the button is checked and again when it is unchecked, so the text box and browse
       // button follow the radio state in both directions.
-      this.txtFixedPath.Enabled = this.btnSeachFixedPath.Enabled = this.radFixedPath.Checked;
+      this.txtFixedPath.Enabled = this.btnSearchFixedPath.Enabled = this.radFixedPath.Checked;
       this.Items_Changed(sender, e);
     }
 
@@ -143,7 +143,7 @@ namespace JoinFiles
     /**
      * Öffnet den Dialog um ein Verzeichnis auszuwählen was sich im Textfeld wiederspiegelt.
      */
-    private void btnSeachFixedPath_Click(object sender, EventArgs e)
+    private void btnSearchFixedPath_Click(object sender, EventArgs e)
     {
       // Cancelling the folder dialog leaves the text untouched. Setting Text raises TextChanged,
       // which re-runs Items_Changed.
@@ -165,7 +165,7 @@ namespace JoinFiles
                            this.radFixedPath.Checked            != Settings.Default.IsFixedPath     ||
                            this.txtFixedPath.Text.Trim()        != Settings.Default.FixedPath       ||
                            this.radNoMask.Checked               != Settings.Default.IsNoMask        ||
-                           this.ragAlwaysNewMask.Checked        != Settings.Default.IsAlwaysNewMask ||
+                           this.radAlwaysNewMask.Checked        != Settings.Default.IsAlwaysNewMask ||
                            this.radFixedMask.Checked            != Settings.Default.IsFixedMask     ||
                            this.txtFixedMask.Text.Trim()        != Settings.Default.FixedMask       ||
                            this.ckbCreateShortCut.Checked       != this._isShortCutExists;
@@ -196,7 +196,7 @@ namespace JoinFiles
       Settings.Default.IsFixedPath      = this.radFixedPath.Checked;
       Settings.Default.FixedPath        = this.txtFixedPath.Text.Trim();
       Settings.Default.IsNoMask         = this.radNoMask.Checked;
-      Settings.Default.IsAlwaysNewMask  = this.ragAlwaysNewMask.Checked;
+      Settings.Default.IsAlwaysNewMask  = this.radAlwaysNewMask.Checked;
       Settings.Default.IsFixedMask      = this.radFixedMask.Checked;
       Settings.Default.FixedMask        = this.txtFixedMask.Text.Trim();
       string shortCutFilename           = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SendTo), "JoinFiles.lnk");
