@@ -18,7 +18,7 @@ namespace JoinFiles {
     /// Declares only the members this class uses. RelativePath has no getter, so it can be set but
     /// not read back.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B")]
     private interface IWshShortcut {
       [DispId(0)]
       string FullName {
@@ -80,7 +80,7 @@ namespace JoinFiles {
         [DispId(1007)][param: In, MarshalAs(UnmanagedType.BStr)]
         set;
       }
-      [DispId(2000), TypeLibFunc((short)0x40)]
+      [DispId(2000), TypeLibFunc(TypeLibFuncFlags.FHidden)]
       void Load([In, MarshalAs(UnmanagedType.BStr)] string PathLink);
       [DispId(2001)]
       void Save();

@@ -59,7 +59,7 @@ namespace JoinFiles {
           keyParts.Add("Shift");
         }
         // Masking with KeyCode drops the modifier bits, so only the key name, such as F5, remains.
-        keyParts.Add(((Keys)_hotkey & Keys.KeyCode).ToString());
+        keyParts.Add((keys & Keys.KeyCode).ToString());
         return string.Join("+", keyParts.ToArray());
       }
       set {
